@@ -1,0 +1,1955 @@
+#region NameSpaces
+using System;
+using System.Xml;
+using System.Collections;
+using System.Web;
+using System.Collections.Generic;
+
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls;
+using Ramco.VW.RT.State;
+using Plf.Ramco.WebCallout.Interface;
+
+#endregion
+
+namespace pivwplan_
+{
+    public class pivwtaghistory : Ramco.VW.RT.Web.Core.IILBO, IContext, IIlboCallOut
+    {
+
+        #region IILBO Members
+
+        public IControl GetControl(string sControlID)
+        {
+            try
+            {
+                return null;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        #endregion
+
+        #region IILBO Members
+
+        public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
+        {
+            try
+            {
+                return "";
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        #endregion
+
+        #region IILBO Members
+
+        public void SetDataItem(string sLinkID, string sDataItemName, long nInstance, string sValue)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        #endregion
+
+        #region IILBO Members
+
+        public void UpdateScreenData(string sTabName, XmlNode nodeScreenInfo)
+        {
+            try
+            {
+                switch (sTabName)
+                {
+                }
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        #endregion
+
+        #region IILBO Members
+
+        public IGlobalVariable GetVariable(string sVariable)
+        {
+            try
+            {
+                return null;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        #endregion
+
+        #region IILBO Members
+
+        public bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL)
+        {
+            sTargetURL = "";
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        #endregion
+
+        #region IILBO Members
+
+        public long GetDataItemInstances(string sLinkID, string sDataItemName)
+        {
+            try
+            {
+
+                return 1;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        #endregion
+
+        #region IILBO Members
+
+        public bool PreProcess1()
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        #endregion
+
+        #region IILBO Members
+
+        public bool PreProcess2()
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        #endregion
+
+        #region IILBO Members
+
+        public bool PreProcess3()
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        #endregion
+
+        #region IILBO Members
+
+        public void ResetControls()
+        {
+            try
+            {
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        #endregion
+
+        #region IILBO Members
+
+        public void GetScreenData(string sTabName, XmlNode nodeScreenInfo)
+        {
+            try
+            {
+                switch (sTabName)
+                {
+                }
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")",
+                                   "ILBO0016", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        #endregion
+
+        #region IILBO Members
+
+        public void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
+        {
+            try
+            {
+                switch (sTabName)
+                {
+                }
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\" )", "ILBO0017", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        #endregion
+
+        #region IILBO Members
+
+        public string GetDisplayURL(string sTabName)
+        {
+            try
+            {
+                switch (sTabName)
+                {
+                }
+                return "";
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        #endregion
+
+        #region IILBO Members
+
+        public void SetContextValue(string sContextName, object sContextValue)
+        {
+            try
+            {
+                switch (sContextName)
+                {
+                }
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        #endregion
+
+        #region IILBO Members
+
+        public object GetContextValue(string sContextName)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        #endregion
+
+        #region IILBO Members
+
+        public bool Constructor_Start(ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public bool Constructor_Start(ref Hashtable htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool Constructor_After_AddViewInfo(ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public bool Constructor_After_AddViewInfo(ref Hashtable htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool Constructor_After_InitializeControls(ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public bool Constructor_After_InitializeControls(ref Hashtable htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool Constructor_End(ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public bool Constructor_End(ref Hashtable htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void InitializeControls_Start(ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : InitializeControls()", "ILBO0001", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public void InitializeControls_Start(ref Hashtable htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : InitializeControls()", "ILBO0001", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void InitializeControls_End(ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : InitializeControls()", "ILBO0001", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public void InitializeControls_End(ref Hashtable htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : InitializeControls()", "ILBO0001", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void InitializeControls_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception exx)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : InitializeControls()", "ILBO0001", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public void InitializeControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : InitializeControls()", "ILBO0001", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void ResetControls_Start(ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : ResetControls()", "ILBO0002", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public void ResetControls_Start(ref Hashtable htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : ResetControls()", "ILBO0002", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void ResetControls_End(ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : ResetControls()", "ILBO0002", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public void ResetControls_End(ref Hashtable htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : ResetControls()", "ILBO0002", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void ResetControls_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception exx)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : ResetControls()", "ILBO0002", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public void ResetControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : ResetControls()", "ILBO0002", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void AddViewInfo_Start(ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : AddViewInfo()", "ILBO0003", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public void AddViewInfo_Start(ref Hashtable htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : AddViewInfo()", "ILBO0003", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void AddViewInfo_After_Context(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : AddViewInfo()", "ILBO0003", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public void AddViewInfo_After_Context(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : AddViewInfo()", "ILBO0003", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void AddViewInfo_End(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : AddViewInfo()", "ILBO0003", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public void AddViewInfo_End(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : AddViewInfo()", "ILBO0003", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void AddViewInfo_ErrHdlr(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : AddViewInfo()", "ILBO0003", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public void AddViewInfo_ErrHdlr(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : AddViewInfo()", "ILBO0003", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public IControl GetControl_Start(ref Dictionary<string, object> htContextItems, ref string sControlID)
+        {
+            try
+            {
+                return null;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
+        {
+            try
+            {
+                return null;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref string sControlID)
+        {
+            try
+            {
+                return null;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
+        {
+            try
+            {
+                return null;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref string sControlID, ref Exception exx)
+        {
+            try
+            {
+                return null;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
+        {
+            try
+            {
+                return null;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                return "";
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
+        {
+            try
+            {
+                return "";
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                return "";
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
+        {
+            try
+            {
+                return "";
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems, ref Exception exx)
+        {
+            try
+            {
+                return "";
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref Exception exx)
+        {
+            try
+            {
+                return "";
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+
+                return 1;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
+        {
+            try
+            {
+
+                return 1;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+
+                return 1;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
+        {
+            try
+            {
+
+                return 1;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems, ref Exception exx)
+        {
+            try
+            {
+
+                return 1;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref Exception exx)
+        {
+            try
+            {
+
+                return 1;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems, ref Exception ex)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex1)
+            {
+                FillMessageObject("pivwtaghistory : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex1.Message);
+                throw new Exception(ex1.Message, ex1);
+            }
+        }
+        public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems, ref Exception ex)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex1)
+            {
+                FillMessageObject("pivwtaghistory : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex1.Message);
+                throw new Exception(ex1.Message, ex1);
+            }
+        }
+
+        public IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                return null;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
+        {
+            try
+            {
+                return null;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems)
+        {
+            sTargetURL = "";
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                return false;
+            }
+        }
+        public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems)
+        {
+            sTargetURL = "";
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                return false;
+            }
+        }
+
+        public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        {
+            sTargetURL = "";
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                return false;
+            }
+        }
+        public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        {
+            sTargetURL = "";
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                return false;
+            }
+        }
+
+        public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        {
+            sTargetURL = "";
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                return false;
+            }
+        }
+        public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        {
+            sTargetURL = "";
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                return false;
+            }
+        }
+
+        public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        {
+            sTargetURL = "";
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                return false;
+            }
+        }
+        public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        {
+            sTargetURL = "";
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                return false;
+            }
+        }
+
+        public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        {
+            sTargetURL = "";
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                return false;
+            }
+        }
+        public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        {
+            sTargetURL = "";
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                return false;
+            }
+        }
+
+        public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref Exception ex)
+        {
+            sTargetURL = "";
+            try
+            {
+                return true;
+            }
+            catch (Exception ex1)
+            {
+                FillMessageObject("pivwtaghistory : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message);
+                return false;
+            }
+        }
+        public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref Exception ex)
+        {
+            sTargetURL = "";
+            try
+            {
+                return true;
+            }
+            catch (Exception ex1)
+            {
+                FillMessageObject("pivwtaghistory : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message);
+                return false;
+            }
+        }
+
+        public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref Exception ex)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex1)
+            {
+                FillMessageObject("pivwtaghistory : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", ex1.Message);
+                throw new Exception(ex1.Message, ex1);
+            }
+        }
+        public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex1)
+            {
+                FillMessageObject("pivwtaghistory : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", ex1.Message);
+                throw new Exception(ex1.Message, ex1);
+            }
+        }
+
+        public bool PreProcess1_Start(ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : PreProcess1()", "ILBO0011", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public bool PreProcess1_Start(ref Hashtable htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : PreProcess1()", "ILBO0011", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool PreProcess1_End(ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : PreProcess1()", "ILBO0011", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public bool PreProcess1_End(ref Hashtable htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : PreProcess1()", "ILBO0011", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool PreProcess1_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex1)
+            {
+                FillMessageObject("pivwtaghistory : PreProcess1()", "ILBO0011", ex1.Message);
+                throw new Exception(ex1.Message, ex1);
+            }
+        }
+        public bool PreProcess1_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex1)
+            {
+                FillMessageObject("pivwtaghistory : PreProcess1()", "ILBO0011", ex1.Message);
+                throw new Exception(ex1.Message, ex1);
+            }
+        }
+
+        public bool PreProcess2_Start(ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : PreProcess2()", "ILBO0012", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public bool PreProcess2_Start(ref Hashtable htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : PreProcess2()", "ILBO0012", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : PreProcess1()", "ILBO0011", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : PreProcess1()", "ILBO0011", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool PreProcess2_End(ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : PreProcess2()", "ILBO0012", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public bool PreProcess2_End(ref Hashtable htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : PreProcess2()", "ILBO0012", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool PreProcess2_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex1)
+            {
+                FillMessageObject("pivwtaghistory : PreProcess2()", "ILBO0012", ex1.Message);
+                throw new Exception(ex1.Message, ex1);
+            }
+        }
+        public bool PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex1)
+            {
+                FillMessageObject("pivwtaghistory : PreProcess2()", "ILBO0012", ex1.Message);
+                throw new Exception(ex1.Message, ex1);
+            }
+        }
+
+        public bool PreProcess3_Start(ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : PreProcess3()", "ILBO0013", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public bool PreProcess3_Start(ref Hashtable htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : PreProcess3()", "ILBO0013", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : PreProcess1()", "ILBO0011", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : PreProcess1()", "ILBO0011", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool PreProcess3_End(ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : PreProcess3()", "ILBO0013", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public bool PreProcess3_End(ref Hashtable htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : PreProcess3()", "ILBO0013", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool PreProcess3_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex1)
+            {
+                FillMessageObject("pivwtaghistory : PreProcess3()", "ILBO0013", ex1.Message);
+                throw new Exception(ex1.Message, ex1);
+            }
+        }
+        public bool PreProcess3_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex1)
+            {
+                FillMessageObject("pivwtaghistory : PreProcess3()", "ILBO0013", ex1.Message);
+                throw new Exception(ex1.Message, ex1);
+            }
+        }
+
+        public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                return null;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
+        {
+            try
+            {
+                return null;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public object GetContextValue_End(ref string sContextName, ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                return null;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public object GetContextValue_End(ref string sContextName, ref Hashtable htContextItems)
+        {
+            try
+            {
+                return null;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<string, object> htContextItems, ref Exception ex)
+        {
+            try
+            {
+                return null;
+            }
+            catch (Exception ex1)
+            {
+                FillMessageObject("pivwtaghistory : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex1.Message);
+                throw new Exception(ex1.Message, ex1);
+            }
+        }
+        public object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref Exception ex)
+        {
+            try
+            {
+                return null;
+            }
+            catch (Exception ex1)
+            {
+                FillMessageObject("pivwtaghistory : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex1.Message);
+                throw new Exception(ex1.Message, ex1);
+            }
+        }
+
+        public void SetContextValue_Start(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public void SetContextValue_Start(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems, ref Exception ex)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex1)
+            {
+                FillMessageObject("pivwtaghistory : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex1.Message);
+                throw new Exception(ex1.Message, ex1);
+            }
+        }
+        public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems, ref Exception ex)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex1)
+            {
+                FillMessageObject("pivwtaghistory : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex1.Message);
+                throw new Exception(ex1.Message, ex1);
+            }
+        }
+
+        public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")",
+                                    "ILBO0016", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")",
+                                    "ILBO0016", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")",
+                                    "ILBO0016", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")",
+                                    "ILBO0016", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref Exception ex)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex1)
+            {
+                FillMessageObject("pivwtaghistory : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")",
+                                    "ILBO0016", ex1.Message);
+                throw new Exception(ex1.Message, ex1);
+            }
+        }
+        public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex1)
+            {
+                FillMessageObject("pivwtaghistory : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")",
+                                    "ILBO0016", ex1.Message);
+                throw new Exception(ex1.Message, ex1);
+            }
+        }
+
+        public void GetTaskData_Start(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\" )", "ILBO0017", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void GetTaskData_End(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\" )", "ILBO0017", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void GetTaskData_ErrHdlr(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo, ref Exception ex)
+        {
+            try
+            {
+                ;
+            }
+            catch (Exception ex1)
+            {
+                FillMessageObject("pivwtaghistory : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\" )", "ILBO0017", ex1.Message);
+                throw new Exception(ex1.Message, ex1);
+            }
+        }
+
+        public string GetDisplayURL_Start(ref string sTabName)
+        {
+            try
+            {
+                return "";
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public string GetDisplayURL_End(ref string sTabName)
+        {
+            try
+            {
+                return "";
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex)
+        {
+            try
+            {
+                return "";
+            }
+            catch (Exception ex1)
+            {
+                FillMessageObject("pivwtaghistory : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex1.Message);
+                throw new Exception(ex1.Message, ex1);
+            }
+        }
+
+        public bool ExecuteService_Start(ref string sServiceName)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool ExecuteService_End(ref string sServiceName)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("pivwtaghistory : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool ExecuteService_ErrHdlr(ref string sServiceName, ref Exception ex)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception ex1)
+            {
+                FillMessageObject("pivwtaghistory : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex1.Message);
+                throw new Exception(ex1.Message, ex1);
+            }
+        }
+        #endregion
+
+        #region FillMessage Method
+
+        public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
+        {
+            try
+            {
+                ISessionManager objSysMgr = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+
+                IMessage objSysMsg = objSysMgr.GetMessageObject();
+
+                objSysMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+            }
+            catch (Exception)
+            {
+            }
+        }
+        #endregion
+
+        public bool BeginPerformTask_Start(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems)
+        {
+            return true;
+        }
+
+        public bool BeginPerformTask_End(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems)
+        {
+            return true;
+        }
+
+        public bool EndPerformTask_Start(IAsyncResult ar)
+        {
+            return true;
+        }
+
+        public bool EndPerformTask_End(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        {
+            return true;
+        }
+
+        public bool BeginPerformTask_After_Context(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        {
+            return true;
+        }
+
+        public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        {
+            return true;
+        }
+
+        public bool EndPerformTask_After_ExecuteService(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        {
+            return true;
+        }
+
+        public bool EndPerformTask_ErrHdlr(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref Exception ex)
+        {
+            return true;
+        }
+
+        public bool EndPerformTask_After_Context(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        {
+            return true;
+        }
+
+        public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref Exception ex)
+        {
+            return true;
+        }
+
+        public bool BeginExecuteService_Start(AsyncCallback cb, VWRequestState reqState)
+        {
+            return true;
+        }
+        public bool EndExecuteService_End(ref IAsyncResult ar)
+        {
+            return true;
+        }
+        public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Exception ex)
+        {
+            return true;
+        }
+        public bool EndExecuteService_ErrHdlr(ref IAsyncResult ar, ref Exception ex)
+        {
+            return true;
+        }
+        public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        {
+            return true;
+        }
+    }
+}
