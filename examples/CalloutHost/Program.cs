@@ -1,0 +1,104 @@
+// The start: does the VW runtime's part for the pivwplan_ handlers. It loads each handler by its class name and walks one screen visit through it.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Web;
+using System.Web.SessionState;
+
+using Plf.Ramco.WebCallout.Interface;
+using Ramco.VW.RT.Web.Core;
+
+namespace CalloutHost
+{
+	public class Program
+	{
+		public static int Main(string[] args)
+		{
+			string sMessage = "Callout message";
+			List<string> lstNames = new List<string>();
+			for (int i = 0; i < args.Length; i++)
+			{
+				if (args[i] == "--message" && i + 1 < args.Length)
+					sMessage = args[++i];
+				else
+					lstNames.Add(args[i]);
+			}
+			if (lstNames.Count == 0)
+				lstNames.AddRange(new string[] { "pivwtagmain", "pivwtaghistory", "ScreenCalloutHandler", "ScreenIlboHandler" });
+
+			List<object> lstHandlers = new List<object>();
+			foreach (string sName in lstNames)
+			{
+				object oHandler = LoadHandler(sName);
+				if (oHandler == null)
+				{
+					Console.Error.WriteLine("No handler named " + sName + " in pivwplan_");
+					return 1;
+				}
+				lstHandlers.Add(oHandler);
+			}
+
+			SessionManager ISManager = new SessionManager();
+			HttpContext.Current = CreateRequestContext(ISManager);
+			for (int i = 0; i < lstNames.Count; i++)
+			{
+				Walk(lstNames[i], lstHandlers[i], ISManager);
+				lstHandlers[i].GetType().GetMethod("FillMessageObject").Invoke(lstHandlers[i], new object[] { lstNames[i] + " : PerformTask()", "ILBO0009", sMessage });
+			}
+			foreach (MessageItem oItem in ((Message)ISManager.GetMessageObject()).Messages)
+				Console.WriteLine(oItem.sErrNumber + "\t" + oItem.sSeverity + "\t" + oItem.sMethod + "\t" + oItem.sErrMessage);
+			return 0;
+		}
+
+		/// <summary>
+		/// Creates the handler named sName from the plug-in assembly, as the runtime loads a callout; null when the assembly holds none.
+		/// </summary>
+		public static object LoadHandler(string sName)
+		{
+			Type oType = Assembly.Load("pivwplan_").GetType("pivwplan_." + sName);
+			return oType == null ? null : Activator.CreateInstance(oType);
+		}
+
+		/// <summary>
+		/// Makes a request's context whose session holds ISManager under "SessionManager", as the runtime does.
+		/// </summary>
+		public static HttpContext CreateRequestContext(ISessionManager ISManager)
+		{
+			HttpContext oContext = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(TextWriter.Null));
+			SessionStateUtility.AddHttpSessionStateToContext(oContext, new HttpSessionStateContainer("pivwplan_", new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
+			oContext.Session["SessionManager"] = ISManager;
+			return oContext;
+		}
+
+		private static void Walk(string sName, object oHandler, ISessionManager ISManager)
+		{
+			Dictionary<string, object> htContextItems = new Dictionary<string, object>();
+			IIlboCallOut ICallOut = (IIlboCallOut)oHandler;
+			IILBO IIlbo = (IILBO)oHandler;
+			IContext ISMContext = (IContext)oHandler;
+			IMessage IMsg = ISManager.GetMessageObject();
+			IScreenObjectLauncher IHandler = null;
+			IDataBroker IDBroker = null;
+			bool bServiceResult = true;
+			string sTargetURL;
+
+			Console.WriteLine(sName + ".Constructor_Start: " + ICallOut.Constructor_Start(ref htContextItems));
+			Console.WriteLine(sName + ".Constructor_After_AddViewInfo: " + ICallOut.Constructor_After_AddViewInfo(ref htContextItems));
+			Console.WriteLine(sName + ".Constructor_After_InitializeControls: " + ICallOut.Constructor_After_InitializeControls(ref htContextItems));
+			Console.WriteLine(sName + ".Constructor_End: " + ICallOut.Constructor_End(ref htContextItems));
+
+			Console.WriteLine(sName + ".GetDataItem: \"" + IIlbo.GetDataItem(sName, "tagno", 1) + "\"");
+			Console.WriteLine(sName + ".GetDataItemInstances: " + IIlbo.GetDataItemInstances(sName, "tagno"));
+			ISMContext.SetContextValue("ICT_PARENTOU", "1");
+			Console.WriteLine(sName + ".GetContextValue: " + ISMContext.GetContextValue("ICT_PARENTOU"));
+
+			Console.WriteLine(sName + ".PerformTask_Start: " + ICallOut.PerformTask_Start("btnsave", "Click", "", out sTargetURL, ref htContextItems));
+			Console.WriteLine(sName + ".PerformTask_After_Context: " + ICallOut.PerformTask_After_Context("btnsave", "Click", "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
+			Console.WriteLine(sName + ".PerformTask_Before_ExecuteService: " + ICallOut.PerformTask_Before_ExecuteService("btnsave", "Click", "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
+			Console.WriteLine(sName + ".PerformTask_After_ExecuteService: " + ICallOut.PerformTask_After_ExecuteService("btnsave", "Click", "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
+			Console.WriteLine(sName + ".PerformTask_End: " + ICallOut.PerformTask_End("btnsave", "Click", "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
+			Console.WriteLine(sName + ".PerformTask: " + IIlbo.PerformTask("btnsave", "Click", "", out sTargetURL) + ", target URL \"" + sTargetURL + "\"");
+		}
+	}
+}
