@@ -44,7 +44,7 @@ namespace CalloutHost
 			for (int i = 0; i < lstNames.Count; i++)
 			{
 				Walk(lstNames[i], lstHandlers[i], ISManager);
-				lstHandlers[i].GetType().GetMethod("FillMessageObject").Invoke(lstHandlers[i], new object[] { lstNames[i] + " : PerformTask()", "ILBO0009", sMessage });
+				FillMessageObject(lstHandlers[i], lstNames[i] + " : PerformTask()", "ILBO0009", sMessage);
 			}
 			foreach (MessageItem oItem in ((Message)ISManager.GetMessageObject()).Messages)
 				Console.WriteLine(oItem.sErrNumber + "\t" + oItem.sSeverity + "\t" + oItem.sMethod + "\t" + oItem.sErrMessage);
@@ -58,6 +58,14 @@ namespace CalloutHost
 		{
 			Type oType = Assembly.Load("pivwplan_").GetType("pivwplan_." + sName);
 			return oType == null ? null : Activator.CreateInstance(oType);
+		}
+
+		/// <summary>
+		/// Calls the handler's own public FillMessageObject, which no interface of the runtime holds.
+		/// </summary>
+		public static void FillMessageObject(object oHandler, string sMethod, string sErrNumber, string sErrMessage)
+		{
+			oHandler.GetType().GetMethod("FillMessageObject").Invoke(oHandler, new object[] { sMethod, sErrNumber, sErrMessage });
 		}
 
 		/// <summary>

@@ -19,11 +19,6 @@ namespace pivwplan_.Tests
 			new object[] { "ScreenIlboHandler" },
 		};
 
-		private static void FillMessageObject(object oHandler, string sMethod, string sErrNumber, string sErrMessage)
-		{
-			oHandler.GetType().GetMethod("FillMessageObject").Invoke(oHandler, new object[] { sMethod, sErrNumber, sErrMessage });
-		}
-
 		[Theory, MemberData(nameof(Handlers))]
 		public void ConstructionHooksLetTheScreenGoOn(string sName)
 		{
@@ -81,7 +76,7 @@ namespace pivwplan_.Tests
 			HttpContext.Current = Program.CreateRequestContext(ISManager);
 			try
 			{
-				FillMessageObject(oHandler, sName + " : PerformTask()", "ILBO0009", "Tag is mandatory");
+				Program.FillMessageObject(oHandler, sName + " : PerformTask()", "ILBO0009", "Tag is mandatory");
 			}
 			finally
 			{
@@ -102,7 +97,7 @@ namespace pivwplan_.Tests
 			object oHandler = Program.LoadHandler(sName);
 			HttpContext.Current = null;
 
-			Assert.Null(Record.Exception(() => FillMessageObject(oHandler, sName + " : PerformTask()", "ILBO0009", "Tag is mandatory")));
+			Assert.Null(Record.Exception(() => Program.FillMessageObject(oHandler, sName + " : PerformTask()", "ILBO0009", "Tag is mandatory")));
 		}
 
 		[Fact]
