@@ -1,4 +1,6 @@
 // Stand-in for the VW runtime's Ramco.VW.RT.Web.Core: the interfaces that the handlers and the example use, with only the members that they call.
+using System.Xml;
+
 namespace Ramco.VW.RT.Web.Core
 {
 	public interface IILBO
@@ -6,6 +8,10 @@ namespace Ramco.VW.RT.Web.Core
 		string GetDataItem(string sLinkID, string sDataItemName, long nInstance);
 		long GetDataItemInstances(string sLinkID, string sDataItemName);
 		bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL);
+		void GetScreenData(string sTabName, XmlNode nodeScreenInfo);
+		void UpdateScreenData(string sTabName, XmlNode nodeScreenInfo);
+		void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo);
+		string GetDisplayURL(string sTabName);
 	}
 
 	public interface IContext

@@ -5,8 +5,10 @@ using System.IO;
 using System.Reflection;
 using System.Web;
 using System.Web.SessionState;
+using System.Xml;
 
 using Plf.Ramco.WebCallout.Interface;
+using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Core;
 
 namespace CalloutHost
@@ -107,6 +109,30 @@ namespace CalloutHost
 			Console.WriteLine(sName + ".PerformTask_After_ExecuteService: " + ICallOut.PerformTask_After_ExecuteService("btnsave", "Click", "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
 			Console.WriteLine(sName + ".PerformTask_End: " + ICallOut.PerformTask_End("btnsave", "Click", "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
 			Console.WriteLine(sName + ".PerformTask: " + IIlbo.PerformTask("btnsave", "Click", "", out sTargetURL) + ", target URL \"" + sTargetURL + "\"");
+
+			XmlNode nodeScreenInfo = new XmlDocument().CreateElement("screen");
+			IIlbo.GetScreenData(sName, nodeScreenInfo);
+			Console.WriteLine(sName + ".GetScreenData: " + nodeScreenInfo.OuterXml);
+			IIlbo.UpdateScreenData(sName, nodeScreenInfo);
+			Console.WriteLine(sName + ".UpdateScreenData: " + nodeScreenInfo.OuterXml);
+			IIlbo.GetTaskData(sName, "btnsave", nodeScreenInfo);
+			Console.WriteLine(sName + ".GetTaskData: " + nodeScreenInfo.OuterXml);
+			Console.WriteLine(sName + ".GetDisplayURL: \"" + IIlbo.GetDisplayURL(sName) + "\"");
+
+			VWRequestState reqState = new VWRequestState();
+			AsyncCallback cb = null;
+			IAsyncResult ar = null;
+			Console.WriteLine(sName + ".BeginPerformTask_Start: " + ICallOut.BeginPerformTask_Start(cb, reqState, ref htContextItems));
+			Console.WriteLine(sName + ".BeginPerformTask_After_Context: " + ICallOut.BeginPerformTask_After_Context(cb, reqState, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
+			Console.WriteLine(sName + ".BeginPerformTask_Before_ExecuteService: " + ICallOut.BeginPerformTask_Before_ExecuteService(cb, reqState, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
+			Console.WriteLine(sName + ".BeginExecuteService_Start: " + ICallOut.BeginExecuteService_Start(cb, reqState));
+			Console.WriteLine(sName + ".BeginPerformTask_After_ExecuteService: " + ICallOut.BeginPerformTask_After_ExecuteService(cb, reqState, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
+			Console.WriteLine(sName + ".BeginPerformTask_End: " + ICallOut.BeginPerformTask_End(cb, reqState, ref htContextItems));
+			Console.WriteLine(sName + ".EndPerformTask_Start: " + ICallOut.EndPerformTask_Start(ar));
+			Console.WriteLine(sName + ".EndPerformTask_After_Context: " + ICallOut.EndPerformTask_After_Context(ar, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
+			Console.WriteLine(sName + ".EndExecuteService_End: " + ICallOut.EndExecuteService_End(ref ar));
+			Console.WriteLine(sName + ".EndPerformTask_After_ExecuteService: " + ICallOut.EndPerformTask_After_ExecuteService(ar, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
+			Console.WriteLine(sName + ".EndPerformTask_End: " + ICallOut.EndPerformTask_End(ar, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
 		}
 	}
 }

@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Web;
+using System.Xml;
 using CalloutHost;
 using Plf.Ramco.WebCallout.Interface;
+using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Core;
 using Xunit;
 
@@ -53,6 +55,48 @@ namespace pivwplan_.Tests
 			Assert.True(ICallOut.PerformTask_End("btnsave", "Click", "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
 			Assert.True(((IILBO)oHandler).PerformTask("btnsave", "Click", "", out sTargetURL));
 			Assert.Equal("", sTargetURL);
+		}
+
+		[Theory, MemberData(nameof(Handlers))]
+		public void AsynchronousTaskHooksLetTheTaskGoOn(string sName)
+		{
+			object oHandler = Program.LoadHandler(sName);
+			IIlboCallOut ICallOut = (IIlboCallOut)oHandler;
+			Dictionary<string, object> htContextItems = new Dictionary<string, object>();
+			IContext ISMContext = (IContext)oHandler;
+			ISessionManager ISManager = new SessionManager();
+			IMessage IMsg = ISManager.GetMessageObject();
+			IScreenObjectLauncher IHandler = null;
+			IDataBroker IDBroker = null;
+			bool bServiceResult = true;
+			VWRequestState reqState = new VWRequestState();
+			IAsyncResult ar = null;
+
+			Assert.True(ICallOut.BeginPerformTask_Start(null, reqState, ref htContextItems));
+			Assert.True(ICallOut.BeginPerformTask_After_Context(null, reqState, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
+			Assert.True(ICallOut.BeginPerformTask_Before_ExecuteService(null, reqState, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
+			Assert.True(ICallOut.BeginExecuteService_Start(null, reqState));
+			Assert.True(ICallOut.BeginPerformTask_After_ExecuteService(null, reqState, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
+			Assert.True(ICallOut.BeginPerformTask_End(null, reqState, ref htContextItems));
+			Assert.True(ICallOut.EndPerformTask_Start(ar));
+			Assert.True(ICallOut.EndPerformTask_After_Context(ar, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
+			Assert.True(ICallOut.EndExecuteService_End(ref ar));
+			Assert.True(ICallOut.EndPerformTask_After_ExecuteService(ar, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
+			Assert.True(ICallOut.EndPerformTask_End(ar, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
+		}
+
+		[Theory, MemberData(nameof(Handlers))]
+		public void ScreenDataLeavesTheScreenNodeAsItWasWithNoDisplayURL(string sName)
+		{
+			IILBO IIlbo = (IILBO)Program.LoadHandler(sName);
+			XmlNode nodeScreenInfo = new XmlDocument().CreateElement("screen");
+
+			IIlbo.GetScreenData(sName, nodeScreenInfo);
+			IIlbo.UpdateScreenData(sName, nodeScreenInfo);
+			IIlbo.GetTaskData(sName, "btnsave", nodeScreenInfo);
+
+			Assert.Equal("<screen />", nodeScreenInfo.OuterXml);
+			Assert.Equal("", IIlbo.GetDisplayURL(sName));
 		}
 
 		[Theory, MemberData(nameof(Handlers))]
