@@ -762,7 +762,7 @@ namespace pivwplan_ {
     public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems) {
         try {
         } catch (Exception ex) {
-            FillMessageObject("pivwcntrlotsl : PreProcess1()", "ILBO0011", ex.Message);
+            FillMessageObject("pivwcntrlotsl : PreProcess2()", "ILBO0012", ex.Message);
             throw new Exception(ex.Message, ex);
         }
         return true;
@@ -770,7 +770,7 @@ namespace pivwplan_ {
     public bool PreProcess2_After_ExecuteService(ref System.Collections.Hashtable htContextItems) {
         try {
         } catch (Exception ex) {
-            FillMessageObject("pivwcntrlotsl : PreProcess1()", "ILBO0011", ex.Message);
+            FillMessageObject("pivwcntrlotsl : PreProcess2()", "ILBO0012", ex.Message);
             throw new Exception(ex.Message, ex);
         }
         return true;
@@ -826,7 +826,7 @@ namespace pivwplan_ {
     public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems) {
         try {
         } catch (Exception ex) {
-            FillMessageObject("pivwcntrlotsl : PreProcess1()", "ILBO0011", ex.Message);
+            FillMessageObject("pivwcntrlotsl : PreProcess3()", "ILBO0013", ex.Message);
             throw new Exception(ex.Message, ex);
         }
         return true;
@@ -834,7 +834,7 @@ namespace pivwplan_ {
     public bool PreProcess3_After_ExecuteService(ref System.Collections.Hashtable htContextItems) {
         try {
         } catch (Exception ex) {
-            FillMessageObject("pivwcntrlotsl : PreProcess1()", "ILBO0011", ex.Message);
+            FillMessageObject("pivwcntrlotsl : PreProcess3()", "ILBO0013", ex.Message);
             throw new Exception(ex.Message, ex);
         }
         return true;

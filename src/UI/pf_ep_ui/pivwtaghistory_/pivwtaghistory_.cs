@@ -1347,7 +1347,7 @@ namespace pivwplan_
             }
             catch (Exception ex)
             {
-                FillMessageObject("pivwtaghistory : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("pivwtaghistory : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1359,7 +1359,7 @@ namespace pivwplan_
             }
             catch (Exception ex)
             {
-                FillMessageObject("pivwtaghistory : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("pivwtaghistory : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1447,7 +1447,7 @@ namespace pivwplan_
             }
             catch (Exception ex)
             {
-                FillMessageObject("pivwtaghistory : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("pivwtaghistory : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1459,7 +1459,7 @@ namespace pivwplan_
             }
             catch (Exception ex)
             {
-                FillMessageObject("pivwtaghistory : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("pivwtaghistory : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -1321,7 +1321,7 @@ namespace pivwplan_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("pivwcntrparinfo : PreProcess1()", "ILBO0011", e.Message);
+				FillMessageObject("pivwcntrparinfo : PreProcess2()", "ILBO0012", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1333,7 +1333,7 @@ namespace pivwplan_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("pivwcntrparinfo : PreProcess1()", "ILBO0011", e.Message);
+				FillMessageObject("pivwcntrparinfo : PreProcess2()", "ILBO0012", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1420,7 +1420,7 @@ namespace pivwplan_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("pivwcntrparinfo : PreProcess1()", "ILBO0011", e.Message);
+				FillMessageObject("pivwcntrparinfo : PreProcess3()", "ILBO0013", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}
@@ -1432,7 +1432,7 @@ namespace pivwplan_
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("pivwcntrparinfo : PreProcess1()", "ILBO0011", e.Message);
+				FillMessageObject("pivwcntrparinfo : PreProcess3()", "ILBO0013", e.Message);
 				throw new Exception(e.Message, e);
 			}
 		}

@@ -1433,7 +1433,7 @@ namespace pivwplan_
             }
             catch (Exception Ex)
             {
-                FillMessageObject("pivwtagmain : PreProcess1()", "ILBO0011", Ex.Message);
+                FillMessageObject("pivwtagmain : PreProcess2()", "ILBO0012", Ex.Message);
                 throw new Exception(Ex.Message, Ex);
             }
         }
@@ -1446,7 +1446,7 @@ namespace pivwplan_
             }
             catch (Exception Ex)
             {
-                FillMessageObject("pivwtagmain : PreProcess1()", "ILBO0011", Ex.Message);
+                FillMessageObject("pivwtagmain : PreProcess2()", "ILBO0012", Ex.Message);
                 throw new Exception(Ex.Message, Ex);
             }
         }
@@ -1541,7 +1541,7 @@ namespace pivwplan_
             }
             catch (Exception Ex)
             {
-                FillMessageObject("pivwtagmain : PreProcess1()", "ILBO0011", Ex.Message);
+                FillMessageObject("pivwtagmain : PreProcess3()", "ILBO0013", Ex.Message);
                 throw new Exception(Ex.Message, Ex);
             }
         }
@@ -1553,7 +1553,7 @@ namespace pivwplan_
             }
             catch (Exception Ex)
             {
-                FillMessageObject("pivwtagmain : PreProcess1()", "ILBO0011", Ex.Message);
+                FillMessageObject("pivwtagmain : PreProcess3()", "ILBO0013", Ex.Message);
                 throw new Exception(Ex.Message, Ex);
             }
         }
