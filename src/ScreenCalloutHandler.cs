@@ -43,9 +43,7 @@ namespace pivwplan_
 		{
 			try
 			{
-				string sReturnValue = "";
-
-				return sReturnValue;
+				return "";
 			}
 			catch (Exception e)
 			{
@@ -708,9 +706,7 @@ namespace pivwplan_
 		{
 			try
 			{
-				string sReturnValue = "";
-
-				return sReturnValue;
+				return "";
 			}
 			catch (Exception e)
 			{
@@ -722,9 +718,7 @@ namespace pivwplan_
 		{
 			try
 			{
-				string sReturnValue = "";
-
-				return sReturnValue;
+				return "";
 			}
 			catch (Exception e)
 			{
@@ -737,9 +731,7 @@ namespace pivwplan_
 		{
 			try
 			{
-				string sReturnValue = "";
-
-				return sReturnValue;
+				return "";
 			}
 			catch (Exception e)
 			{
@@ -751,9 +743,7 @@ namespace pivwplan_
 		{
 			try
 			{
-				string sReturnValue = "";
-
-				return sReturnValue;
+				return "";
 			}
 			catch (Exception e)
 			{
@@ -766,9 +756,7 @@ namespace pivwplan_
 		{
 			try
 			{
-				string sReturnValue = "";
-
-				return sReturnValue;
+				return "";
 			}
 			catch (Exception e)
 			{
@@ -780,9 +768,7 @@ namespace pivwplan_
 		{
 			try
 			{
-				string sReturnValue = "";
-
-				return sReturnValue;
+				return "";
 			}
 			catch (Exception e)
 			{

@@ -23,10 +23,7 @@ namespace pivwplan_
 		{
 			try
 			{
-				IControl  oControl;	
-
-				oControl =null;
-				return oControl;
+				return null;
 			}
 			catch (Exception Ex)
 			{
@@ -78,11 +75,7 @@ namespace pivwplan_
 		{
 			try
 			{
-				IGlobalVariable  oVariable;
-
-				oVariable=null;
-
-				return oVariable;
+				return null;
 			}
 			catch (Exception Ex)
 			{
@@ -113,11 +106,7 @@ namespace pivwplan_
 		{
 			try
 			{
-				long nCount;
-
-				nCount=1;
-
-				return nCount;
+				return 1;
 			}
 			catch (Exception Ex)
 			{
@@ -1615,10 +1604,9 @@ namespace pivwplan_
 
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {
-            object pContext = null;
             try
             {
-                return pContext;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -1630,10 +1618,9 @@ namespace pivwplan_
 
         public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
         {
-            object pContext = null;
             try
             {
-                return pContext;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -1645,10 +1632,9 @@ namespace pivwplan_
 
         public object GetContextValue_End(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {
-            object pContext = null;
             try
             {
-                return pContext;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -1660,10 +1646,9 @@ namespace pivwplan_
 
         public object GetContextValue_End(ref string sContextName, ref Hashtable htContextItems)
         {
-            object pContext = null;
             try
             {
-                return pContext;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -1675,10 +1660,9 @@ namespace pivwplan_
 
         public object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
-            object pContext = null;
             try
             {
-                return pContext;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -1690,10 +1674,9 @@ namespace pivwplan_
 
         public object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref Exception ex)
         {
-            object pContext = null;
             try
             {
-                return pContext;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -1907,11 +1890,9 @@ namespace pivwplan_
         #region GetDisplayURL_Method
         public string GetDisplayURL_Start(ref string sTabName)
         {
-            string sURL;
-            sURL = "";
             try
             {
-                return sURL;
+                return "";
             }
             catch (Exception Ex)
             {
@@ -1922,11 +1903,9 @@ namespace pivwplan_
 
         public string GetDisplayURL_End(ref string sTabName)
         {
-            string sURL;
-            sURL = "";
             try
             {
-                return sURL;
+                return "";
             }
             catch (Exception Ex)
             {
@@ -1937,11 +1916,9 @@ namespace pivwplan_
 
         public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex)
         {
-            string sURL;
-            sURL = "";
             try
             {
-                return sURL;
+                return "";
             }
             catch (Exception Ex)
             {
