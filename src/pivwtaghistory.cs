@@ -80,7 +80,7 @@ namespace pivwplan_
             }
             catch (Exception ex)
             {
-                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -219,7 +219,7 @@ namespace pivwplan_
             }
             catch (Exception ex)
             {
-                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")",
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")",
                                    "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
@@ -239,7 +239,7 @@ namespace pivwplan_
             }
             catch (Exception ex)
             {
-                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\" )", "ILBO0017", ex.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1147,7 +1147,7 @@ namespace pivwplan_
             }
             catch (Exception ex)
             {
-                FillMessageObject("pivwtaghistory : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("pivwtaghistory : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1159,7 +1159,7 @@ namespace pivwplan_
             }
             catch (Exception ex)
             {
-                FillMessageObject("pivwtaghistory : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("pivwtaghistory : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1172,7 +1172,7 @@ namespace pivwplan_
             }
             catch (Exception ex)
             {
-                FillMessageObject("pivwtaghistory : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("pivwtaghistory : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1184,7 +1184,7 @@ namespace pivwplan_
             }
             catch (Exception ex)
             {
-                FillMessageObject("pivwtaghistory : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("pivwtaghistory : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1197,7 +1197,7 @@ namespace pivwplan_
             }
             catch (Exception ex)
             {
-                FillMessageObject("pivwtaghistory : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("pivwtaghistory : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1209,7 +1209,7 @@ namespace pivwplan_
             }
             catch (Exception ex)
             {
-                FillMessageObject("pivwtaghistory : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("pivwtaghistory : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1222,7 +1222,7 @@ namespace pivwplan_
             }
             catch (Exception ex1)
             {
-                FillMessageObject("pivwtaghistory : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", ex1.Message);
+                FillMessageObject("pivwtaghistory : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -1234,7 +1234,7 @@ namespace pivwplan_
             }
             catch (Exception ex1)
             {
-                FillMessageObject("pivwtaghistory : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", ex1.Message);
+                FillMessageObject("pivwtaghistory : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -1672,7 +1672,7 @@ namespace pivwplan_
             }
             catch (Exception ex)
             {
-                FillMessageObject("pivwtaghistory : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")",
+                FillMessageObject("pivwtaghistory : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")",
                                     "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
@@ -1685,7 +1685,7 @@ namespace pivwplan_
             }
             catch (Exception ex)
             {
-                FillMessageObject("pivwtaghistory : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")",
+                FillMessageObject("pivwtaghistory : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")",
                                     "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
@@ -1699,7 +1699,7 @@ namespace pivwplan_
             }
             catch (Exception ex)
             {
-                FillMessageObject("pivwtaghistory : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")",
+                FillMessageObject("pivwtaghistory : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")",
                                     "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
@@ -1712,7 +1712,7 @@ namespace pivwplan_
             }
             catch (Exception ex)
             {
-                FillMessageObject("pivwtaghistory : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")",
+                FillMessageObject("pivwtaghistory : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")",
                                     "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
@@ -1726,7 +1726,7 @@ namespace pivwplan_
             }
             catch (Exception ex1)
             {
-                FillMessageObject("pivwtaghistory : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")",
+                FillMessageObject("pivwtaghistory : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")",
                                     "ILBO0016", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
@@ -1739,7 +1739,7 @@ namespace pivwplan_
             }
             catch (Exception ex1)
             {
-                FillMessageObject("pivwtaghistory : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")",
+                FillMessageObject("pivwtaghistory : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")",
                                     "ILBO0016", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
@@ -1753,7 +1753,7 @@ namespace pivwplan_
             }
             catch (Exception ex)
             {
-                FillMessageObject("pivwtaghistory : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\" )", "ILBO0017", ex.Message);
+                FillMessageObject("pivwtaghistory : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1766,7 +1766,7 @@ namespace pivwplan_
             }
             catch (Exception ex)
             {
-                FillMessageObject("pivwtaghistory : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\" )", "ILBO0017", ex.Message);
+                FillMessageObject("pivwtaghistory : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1779,7 +1779,7 @@ namespace pivwplan_
             }
             catch (Exception ex1)
             {
-                FillMessageObject("pivwtaghistory : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\" )", "ILBO0017", ex1.Message);
+                FillMessageObject("pivwtaghistory : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
