@@ -308,7 +308,7 @@ namespace pivwplan_
 			}
 		}
 		#endregion Methods that are not part of IILBO Interface
-		#region Methods for IIloboCallOut
+		#region Methods for IIlboCallOut
 
 		public bool Constructor_Start(ref Dictionary<string, object> htContextItems)
 		{
@@ -1813,8 +1813,8 @@ namespace pivwplan_
 		{
 			try
 			{
-				ISessionManager ISMCtrContext = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-				IMessage IMsg = ISMCtrContext.GetMessageObject();
+				ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+				IMessage IMsg = ISManager.GetMessageObject();
 				IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 
 			}
@@ -1824,9 +1824,9 @@ namespace pivwplan_
 			}
 
 		}
-		#endregion Methods for IIloboCallOut
+		#endregion Methods for IIlboCallOut
 
-		#region IIloboCallOut Members
+		#region IIlboCallOut Members
 
 
 		public bool BeginPerformTask_Start(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems)
